@@ -1,0 +1,31 @@
+using System;
+using Npgsql;
+using NpgsqlTypes;
+using Datos.Entidad;
+
+namespace Datos
+{
+    /// <summary>
+    /// Obtener la Conexión a la Base de Datos PostgreSQL
+    /// </summary>
+    public class ConexionPostGress
+    {
+        public NpgsqlConnection AbreConexion(string Server, string User, string Password, string Port, string Database)
+        {
+            NpgsqlConnection conn = new NpgsqlConnection();
+            string connstring = "User ID=" + User + "; Password=" + Password + "; Host=" + Server +
+            "; Port=" + Port + "; Database=" + Database.ToLower() + "; commandtimeout=900";
+
+            try
+            {
+                conn = new NpgsqlConnection(connstring);
+                conn.Open();
+            }
+            catch (Exception)
+            {
+                conn.Close();
+            }
+            return conn;
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System;
+using System.IO;
+
+namespace Datos
+{
+    public class LeerDataTxt
+    {
+        public string[] ReadFileJL(string archivocnx)
+        {
+            string[] res = null;
+            try{
+                FileStream archivo = new FileStream(archivocnx, FileMode.Open, FileAccess.Read, FileShare.Read);
+                StreamReader readarchivo = new StreamReader(archivo);
+                string linea = readarchivo.ReadLine();
+                if (!string.IsNullOrEmpty(linea))
+                        res = linea.Split('|');
+                    archivo.Close();
+            }catch(Exception ex){
+                new LogDatos().Error_Ex(ex, "LeerDataTxt/ReadFileJL");
+            }
+    
+            return res;
+        }
+
+
+        public string ReadFile(string archivocnx)
+        {
+            string m_BDGravada = string.Empty;
+            try{
+                FileStream archivo = new FileStream(archivocnx, FileMode.Open, FileAccess.Read, FileShare.Read);
+                StreamReader readarchivo = new StreamReader(archivo);
+                m_BDGravada = readarchivo.ReadToEnd();
+                archivo.Close();
+            }catch(Exception ex){
+                new LogDatos().Error_Ex(ex, "LeerDataTxt/ReadFile");
+            }
+            return m_BDGravada;
+        }
+
+        public void WriteFile(string archivocnx, string ruta)
+        {
+            try{
+                StreamWriter archivo = new StreamWriter(ruta);
+                archivo.WriteLine(archivocnx);
+                archivo.Close();
+            }catch(Exception ex){
+                new LogDatos().Error_Ex(ex, "LeerDataTxt-WriteFile");
+            } finally{
+                new LogDatos().Info("Se guardo la base de datos.", "LeerDataTxt-WriteFile");
+            }
+        }
+    }
+}
