@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Npgsql;
 using System.Data;
-using Datos.Metodos;
 using Datos.Entidad;
 
 namespace Datos

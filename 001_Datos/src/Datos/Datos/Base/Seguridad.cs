@@ -1,6 +1,5 @@
 using System.Text;
 using System.Security.Cryptography;
-using Datos.Modelo;
 using System.Xml.Serialization;
 using System;
 

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Datos.Entidad;
-using Datos.Modelo;
 using System.Text;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
