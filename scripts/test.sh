@@ -8,10 +8,16 @@ cd "$raiz"
 faltan=()
 command -v mono >/dev/null || faltan+=(mono-complete)
 command -v xvfb-run >/dev/null || faltan+=(xvfb xauth)
+ls /usr/lib/postgresql/*/bin/postgres >/dev/null 2>&1 || faltan+=(postgresql)
 if [ ${#faltan[@]} -gt 0 ]; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y "${faltan[@]}"
 fi
+
+# PostgreSQL local (solo 127.0.0.1) con el usuario de las pruebas.
+service postgresql start
+runuser -u postgres -- psql -qtAc "SELECT 1 FROM pg_roles WHERE rolname = 'anexo6'" | grep -q 1 ||
+    runuser -u postgres -- psql -qc "CREATE ROLE anexo6 LOGIN CREATEDB PASSWORD 'anexo6'"
 
 dotnet build Anexo6.slnx -c Release -v q -nologo -clp:ErrorsOnly
 

@@ -40,6 +40,7 @@ namespace Datos
                     {
                         Comando = new NpgsqlCommand(tabla, conectar);
                         Lector = Comando.ExecuteReader();
+                        Lector.Close();
                     }
                     catch (Exception ex) { }
                     try
@@ -338,7 +339,7 @@ namespace Datos
 
                     case "3.16.2":
 
-                        Comando = new NpgsqlCommand("Obtener_ax6_13_16.1_2", conect);
+                        Comando = new NpgsqlCommand("obtener_ax6_3_16_2", conect);
                         Comando.CommandType = CommandType.StoredProcedure;
 
                         Comando.Parameters.AddWithValue(":periodo", periodo);
