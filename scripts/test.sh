@@ -28,7 +28,7 @@ pruebas="$raiz/tests/Anexo6.Tests/bin/Release/net48/Anexo6.Tests.dll"
 trabajo="$(mktemp -d)"
 cd "$trabajo"
 set +e
-LANG=es_PE.UTF-8 MONO_IOMAP=all xvfb-run -a mono "$consola" "$pruebas" -noshadow | tee salida.txt
+PATH="$raiz/stubs:$PATH" LANG=es_PE.UTF-8 MONO_IOMAP=all xvfb-run -a mono "$consola" "$pruebas" -noshadow | tee salida.txt
 set -e
 resumen="$(grep -E 'Total: [0-9]+' salida.txt | tail -1)"
 total="$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$resumen")"

@@ -222,7 +222,7 @@ namespace Anexo6.Aplicacion
                 case "activar":
                     try
                     {
-                        Anexo6.ActivarLicencia.DW_356y4dR51JusN_WDSoapPortClient objRpta = new Anexo6.ActivarLicencia.DW_356y4dR51JusN_WDSoapPortClient(cfgWS(), direcc);
+                        Datos.ActivarLicencia.DW_356y4dR51JusN_WDSoapPortClient objRpta = new Datos.ActivarLicencia.DW_356y4dR51JusN_WDSoapPortClient(cfgWS(), direcc);
                         soapResult = objRpta.Execute(t1,t2,t3,t4);
                     }
                     catch(Exception ex)
@@ -233,7 +233,7 @@ namespace Anexo6.Aplicacion
                 case "demo":
                     try
                     {
-                        Anexo6.ActivarLicDemo.DW_356y4dR51JusN_WDSoapPortClient objRpta = new Anexo6.ActivarLicDemo.DW_356y4dR51JusN_WDSoapPortClient(cfgWS(), demo);
+                        Datos.ActivarDemo.DW_356y4dR51JusN_WDSoapPortClient objRpta = new Datos.ActivarDemo.DW_356y4dR51JusN_WDSoapPortClient(cfgWS(), demo);
                         soapResult = objRpta.Execute(t1, t2, t3, t4);
                     }
                     catch
@@ -244,7 +244,7 @@ namespace Anexo6.Aplicacion
                 case "validar":
                     try
                     {
-                        Anexo6.ValidarLicencia.DW_YdnDYjk6248sH_WDSoapPortClient objRpta = new Anexo6.ValidarLicencia.DW_YdnDYjk6248sH_WDSoapPortClient(cfgWS(), dvalidar);
+                        Datos.ValidarLicencia.DW_YdnDYjk6248sH_WDSoapPortClient objRpta = new Datos.ValidarLicencia.DW_YdnDYjk6248sH_WDSoapPortClient(cfgWS(), dvalidar);
                         soapResult = objRpta.Execute(t1, t2, t3, t4, t5, t6).ToString();
                     }
                     catch
@@ -255,7 +255,7 @@ namespace Anexo6.Aplicacion
                 case "validardemo":
                     try
                     {
-                        Anexo6.ValidarLicDemo.DW_YdnDYjk6248sH_WDSoapPortClient objRpta = new Anexo6.ValidarLicDemo.DW_YdnDYjk6248sH_WDSoapPortClient(cfgWS(), dvaldemo);
+                        Datos.ValidarLicencia.DW_YdnDYjk6248sH_WDSoapPortClient objRpta = new Datos.ValidarLicencia.DW_YdnDYjk6248sH_WDSoapPortClient(cfgWS(), dvaldemo);
                         soapResult = objRpta.Execute(t1, t2, t3, t4, t5, t6).ToString();
                     }
                     catch
@@ -266,7 +266,7 @@ namespace Anexo6.Aplicacion
                 case "upglic":
                     try
                     {
-                        Anexo6.ActualizarLicencia.DW_4Y25fS58HSgd6_WDSoapPortClient objRpta = new Anexo6.ActualizarLicencia.DW_4Y25fS58HSgd6_WDSoapPortClient(cfgWS(), dupglic);
+                        Datos.ActualizarLicencia.DW_4Y25fS58HSgd6_WDSoapPortClient objRpta = new Datos.ActualizarLicencia.DW_4Y25fS58HSgd6_WDSoapPortClient(cfgWS(), dupglic);
                         soapResult = objRpta.Execute(t1, t2, t3, t4, t5, t6, t7);
                     }
                     catch
@@ -277,7 +277,7 @@ namespace Anexo6.Aplicacion
                 case "upglicdemo":
                     try
                     {
-                        Anexo6.ActualizarLicDemo.DW_4Y25fS58HSgd6_WDSoapPortClient objRpta = new Anexo6.ActualizarLicDemo.DW_4Y25fS58HSgd6_WDSoapPortClient(cfgWS(), dupgdemo);
+                        Datos.ActualizarLicencia.DW_4Y25fS58HSgd6_WDSoapPortClient objRpta = new Datos.ActualizarLicencia.DW_4Y25fS58HSgd6_WDSoapPortClient(cfgWS(), dupgdemo);
                         soapResult = objRpta.Execute(t1, t2, t3, t4, t5, t6, t7);
                     }
                     catch
@@ -288,7 +288,7 @@ namespace Anexo6.Aplicacion
                 case "cuotalic":
                     try
                     {
-                        Anexo6.CuotaLicencia.DW_h2479bF8k27nG_WDSoapPortClient objRpta = new Anexo6.CuotaLicencia.DW_h2479bF8k27nG_WDSoapPortClient(cfgWS(), dcuotalic);
+                        Datos.CuotaLicencia.DW_h2479bF8k27nG_WDSoapPortClient objRpta = new Datos.CuotaLicencia.DW_h2479bF8k27nG_WDSoapPortClient(cfgWS(), dcuotalic);
                         soapResult = objRpta.Execute(t1, t2, t3, t4);
                     }
                     catch (Exception ex)
@@ -299,7 +299,7 @@ namespace Anexo6.Aplicacion
                 case "cuotalicdemo":
                     try
                     {
-                        Anexo6.CuotaLicDemo.DW_h2479bF8k27nG_WDSoapPortClient objRpta = new Anexo6.CuotaLicDemo.DW_h2479bF8k27nG_WDSoapPortClient(cfgWS(), dcuotademo);
+                        Datos.CuotaLicencia.DW_h2479bF8k27nG_WDSoapPortClient objRpta = new Datos.CuotaLicencia.DW_h2479bF8k27nG_WDSoapPortClient(cfgWS(), dcuotademo);
                         soapResult = objRpta.Execute(t1, t2, t3, t4);
                     }
                     catch (Exception ex)

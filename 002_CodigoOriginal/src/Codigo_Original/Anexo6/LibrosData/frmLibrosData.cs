@@ -216,8 +216,8 @@ namespace Anexo6
             }
 
             DateTime fechaconsulta = Convert.ToDateTime(libro.periodo + "/" + libro.mes + "/" + libro.dia);
-            this.txtNombreArchivo.Text = new ArchivoTxt().ObtenerNombreArchivo(libro.nroLibro, libro.ruc.Replace("Ruc: ", "").Trim(), fechaconsulta.ToString("yyyyMMdd"), oportunidad, indicador);
-            lblCantidadFilas.Text = dgv_Libro.RowCount.ToString();
+            this.txtNombreArchivo.Text = new ArchivoTxt().ObtenerNombreArchivo(libro.nroLibro, libro.ruc.Replace("Ruc: ", "").Trim(), fechaconsulta.ToString("yyyyMMdd"), oportunidad, indicador, libro.libro.Rows.Count > 0 ? "1" : "0");
+            lblCantidadFilas.Text = libro.libro.Rows.Count.ToString();
         }
         #endregion
 
