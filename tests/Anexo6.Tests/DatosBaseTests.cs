@@ -44,6 +44,13 @@ namespace Anexo6.Tests
         }
 
         [Fact]
+        public void BaseVersion_VersionYCompilacion()
+        {
+            Assert.Equal("21.00.01", new BaseVersion().Vers_Compilado());
+            Assert.Equal("08082021", new BaseVersion().Build_Compilado());
+        }
+
+        [Fact]
         public void LeerDataTxt_EscribeYLeeLaLineaDeConexion()
         {
             string ruta = Path.GetTempFileName();

@@ -75,6 +75,17 @@ namespace Anexo6.Tests
         }
 
         [Fact]
+        public void Inicio_SinConexionTxtSeAvisa()
+        {
+            File.Delete("conexion.txt");
+
+            var mensajes = Responder(DialogResult.OK, () => new Principal().Dispose());
+
+            Assert.Single(mensajes);
+            Assert.StartsWith("No se encontró el archivo conexion.txt", mensajes[0]);
+        }
+
+        [Fact]
         public void Ingreso_ClaveIncorrectaSeRechaza()
         {
             var mensajes = Responder(DialogResult.OK, () => Ingresar("otra"));
@@ -162,6 +173,19 @@ namespace Anexo6.Tests
             Assert.Equal(3, hoja.Length);
             Assert.StartsWith("campo1\tcampo2\tcampo3", hoja[0]);
             Assert.StartsWith("20210331\t01\t1D0101\t1500.00\t1\t", hoja[1]);
+        }
+
+        [Fact]
+        public void GenerarExcel_SinDatosSeAvisa()
+        {
+            frmLibrosData libros = AbrirLibro("3.1");
+            Procesar(libros, "01");
+            libros.data_ = new System.Data.DataTable();
+
+            Exception error = null;
+            Responder(DialogResult.OK, () => error = Record.Exception(() => Llamar(libros, "btn_GenerarExcel_Click")));
+
+            Assert.Contains("No existe informacion del Libro.", error.InnerException.Message);
         }
 
         [Fact]
