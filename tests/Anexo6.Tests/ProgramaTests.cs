@@ -26,7 +26,8 @@ namespace Anexo6.Tests
                 "INSERT INTO usuarios VALUES ('contador', 'secreto')");
             BasesDePrueba.Ejecutar(empresa, "DELETE FROM periodos; TRUNCATE libros_datos",
                 "INSERT INTO periodos (periodo, empresa, ruc, estado) VALUES ('2021', 'Comercial Norte SAC', '20123456789', 'A')",
-                "INSERT INTO libros_datos (libro, periodo, campo3, campo4, campo5) VALUES ('3.1', '202103', '1D0101', '1500.00', '1'), ('3.1', '202103', '1D0102', '250.50', '1')");
+                "INSERT INTO libros_datos (libro, periodo, campo3, campo4, campo5) VALUES ('3.1', '202103', '1D0101', '1500.00', '1'), ('3.1', '202103', '1D0102', '250.50', '1')",
+                "INSERT INTO libros_datos (libro, periodo, campo2, campo3, campo4, campo5, campo6) VALUES ('3.16.1', '202103', '5000.00', '10.00', '500', '500', '1')");
 
             Directory.CreateDirectory(trabajo);
             Directory.SetCurrentDirectory(trabajo);
@@ -147,6 +148,20 @@ namespace Anexo6.Tests
             Assert.Equal(2, visor.visor_.tabla.Rows.Count);
             Assert.Equal("1", visor.visor_.Indicador);
             Assert.Equal("01", visor.visor_.codigoCatalogo);
+        }
+
+        [Fact]
+        public void Libro_3_16_1_ProcesaYGenera()
+        {
+            frmLibrosData libros = AbrirLibro("3.16.1");
+            Procesar(libros, "01");
+            string nombre = Control<TextBox>(libros, "txtNombreArchivo").Text;
+
+            Responder(DialogResult.OK, () => Llamar(libros, "btnGenerar_Click"));
+
+            Assert.Equal(1, libros.data_.Rows.Count);
+            Assert.Equal("031601", nombre.Substring(21, 6));
+            Assert.Equal(new[] { "20210331|5000.00|10.00|500|500|1|" }, File.ReadAllLines(Path.Combine(trabajo, "2021", "Marzo", nombre)));
         }
 
         [Fact]

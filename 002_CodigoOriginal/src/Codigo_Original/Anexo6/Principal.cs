@@ -33,6 +33,8 @@ namespace Anexo6
                 "3.13 Cuenta 46 - Cuentas por pagar diversas - terceros",
                 "3.14 Cuenta 47 - Beneficios sociales de los trabajadores",
                 "3.15 Cuenta 37 - Activo diferido y cuenta 49 - Pasivo diferido",
+                "3.16.1 Detalle del saldo de la cuenta 50 - Capital",
+                "3.16.2 Estructura de la participación accionaria o participaciones sociales",
                 "3.17 Balance de comprobación",
                 "3.18 Estado de flujos de efectivo",
                 "3.19 Estado de cambios en el patrimonio neto",

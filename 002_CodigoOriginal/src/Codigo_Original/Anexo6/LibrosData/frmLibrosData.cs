@@ -37,7 +37,9 @@ namespace Anexo6
 
             String n_letras = System.Text.RegularExpressions.Regex.Replace(libro_.Substring(0, 4), "[^\\d]", "");
 
-            if (n_letras.Length > 2)
+            if (libro_.StartsWith("3.16."))
+                idLibro_ = libro_.Substring(0, 6);
+            else if (n_letras.Length > 2)
                 idLibro_ = libro_.Substring(0, 4);
             else
                 idLibro_ = libro_.Substring(0, 3);
