@@ -66,6 +66,7 @@ namespace Datos
                 catch
                 {
                     cConexion = null;
+                    throw;
                 }
                 return cConexion;
             }
@@ -142,7 +143,7 @@ namespace Datos
         public void IniciarTransaccion()
         {
             try { ITransaccion = Conexion.BeginTransaction(); EnTransaccion = true; }
-            finally { EnTransaccion = false; }
+            catch { EnTransaccion = false; throw; }
         }
 
         public void ConfirmarTransaccion()

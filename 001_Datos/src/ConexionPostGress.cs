@@ -24,6 +24,7 @@ namespace Datos
             catch (Exception)
             {
                 conn.Close();
+                throw;
             }
             return conn;
         }

@@ -24,6 +24,7 @@ namespace Datos
                 cmd.CommandType = CommandType.StoredProcedure;
                 NpgsqlDataReader rdrEmpresa = cmd.ExecuteReader();
                 dtEmpresa.Load(rdrEmpresa);
+                conn.Close();
 
                 if (dtEmpresa.Rows.Count > 0)
                 {
@@ -57,6 +58,7 @@ namespace Datos
                 cmd.CommandType = CommandType.StoredProcedure;
                 NpgsqlDataReader rdrEmpresa = cmd.ExecuteReader();
                 dtEmpresa.Load(rdrEmpresa);
+                conn.Close();
 
                 if (dtEmpresa.Rows.Count > 0)
                 {

@@ -34,11 +34,29 @@ namespace Anexo6.Tests
             Ejecutar(datos, datos.db, sentencias);
         }
 
+        /// <summary>
+        /// Conexiones abiertas con la base, contadas desde la base postgres.
+        /// </summary>
+        public static long Conexiones(clsDatosDB datos)
+        {
+            using (var conexion = new NpgsqlConnection(Cadena(datos, "postgres")))
+            using (var comando = new NpgsqlCommand("SELECT count(*) FROM pg_stat_activity WHERE datname = @base", conexion))
+            {
+                conexion.Open();
+                comando.Parameters.AddWithValue("base", datos.db);
+                return (long)comando.ExecuteScalar();
+            }
+        }
+
+        static string Cadena(clsDatosDB datos, string baseDatos)
+        {
+            return "Host=" + datos.servidor + ";Port=" + datos.puerto + ";Username=" + datos.usuario +
+                   ";Password=" + datos.clave + ";Database=" + baseDatos + ";Pooling=false";
+        }
+
         static void Ejecutar(clsDatosDB datos, string baseDatos, params string[] sentencias)
         {
-            string cadena = "Host=" + datos.servidor + ";Port=" + datos.puerto + ";Username=" + datos.usuario +
-                            ";Password=" + datos.clave + ";Database=" + baseDatos + ";Pooling=false";
-            using (var conexion = new NpgsqlConnection(cadena))
+            using (var conexion = new NpgsqlConnection(Cadena(datos, baseDatos)))
             {
                 conexion.Open();
                 foreach (string sentencia in sentencias)

@@ -23,7 +23,7 @@ namespace Anexo6.Tests
         public void CargarDatos_LeeElTxtGenerado()
         {
             string ruta = Path.GetTempFileName();
-            File.WriteAllLines(ruta, new[] { "20210331|01|1D0101|1500.00|1|", "20210331|01|1D0102|250.50|1|" });
+            File.WriteAllLines(ruta, new[] { "20210331|01|1D0101|1500.00|1|", "20210331|01|1D0102|250.50|1|", "20210331|01|", "" });
 
             var tabla = ArchivoTxt.CargarDatos(ruta, "|", true, "3.1");
 

@@ -1,6 +1,7 @@
 using System.Data;
 using Datos;
 using Datos.Entidad;
+using Npgsql;
 using Xunit;
 
 namespace Anexo6.Tests
@@ -43,6 +44,19 @@ namespace Anexo6.Tests
             Assert.Equal(new[] { "2020", "2021" }, periodos.ConvertAll(p => p.Periodo));
             Assert.Equal("20123456789", periodos[1].Ruc);
             Assert.Equal("A", periodos[1].Estado);
+        }
+
+        [Fact]
+        public void ConsultasRepetidas_DevuelvenLaConexion()
+        {
+            long antes = BasesDePrueba.Conexiones(datos);
+            for (int i = 0; i < 2; i++)
+            {
+                new EmpresaDao().ObtenerEmpresas(datos);
+                new EmpresaDao().ObtenerDatoEmpresa(datos);
+            }
+
+            Assert.InRange(BasesDePrueba.Conexiones(datos), 0, antes + 1);
         }
     }
 
@@ -109,6 +123,29 @@ namespace Anexo6.Tests
             Assert.Equal(new object[] { "20210500", "CUO-9" }, new[] { errores.Rows[0][0], errores.Rows[0][1] });
             Assert.Equal(1, visor.Rows.Count);
             Assert.Equal(0, funcion.Listar_LibrosErroresValidacion(datos.servidor, datos.usuario, datos.clave, datos.puerto, datos.db, "LE12_1", "202105").Rows.Count);
+        }
+
+        [Fact]
+        public void ListadosEInsercionRepetidos_DevuelvenLaConexion()
+        {
+            var funcion = new LlamadoFuncion();
+            long antes = BasesDePrueba.Conexiones(datos);
+            for (int i = 0; i < 2; i++)
+            {
+                funcion.Listar_LibroExisteValidacion(datos.servidor, datos.usuario, datos.clave, datos.puerto, datos.db, "3.1", "202103");
+                funcion.Listar_LibrosErroresValidacion(datos.servidor, datos.usuario, datos.clave, datos.puerto, datos.db, "LE12_1", "202106");
+                funcion.Listar_LibroGeneradoVisor(datos.servidor, datos.usuario, datos.clave, datos.puerto, datos.db, "LE12_1", "202106");
+                funcion.Insertar_En_tablas(datos.servidor, datos.usuario, datos.clave, datos.puerto, datos.db, "LE12_1", "202106");
+            }
+
+            Assert.InRange(BasesDePrueba.Conexiones(datos), 0, antes + 1);
+        }
+
+        [Fact]
+        public void ClaveErrada_ElErrorDelServidorLlegaAlLlamador()
+        {
+            var error = Assert.Throws<PostgresException>(() => new LlamadoFuncion().Listar_LibroExisteValidacion(datos.servidor, datos.usuario, "otra", datos.puerto, datos.db, "3.1", "202103"));
+            Assert.Equal("28P01", error.SqlState);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -90,6 +91,7 @@ namespace Anexo6.Tests
 
             Assert.False(Conexion.IniciarSesion("127.0.0.1", servidor.Datos.db, servidor.Datos.usuario, "otra", servidor.Puerto));
             Assert.False(Conexion.IniciarSesion("127.0.0.1", servidor.Datos.db, servidor.Datos.usuario, servidor.Datos.clave, puertoLibre));
+            Assert.Throws<SqlException>(() => new SQLServer("127.0.0.1", servidor.Datos.db, servidor.Datos.usuario, "otra", servidor.Puerto).Ejecutar_SQL("SELECT 1"));
         }
     }
 }

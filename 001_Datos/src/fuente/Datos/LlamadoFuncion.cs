@@ -384,6 +384,10 @@ namespace Datos
             {
                 throw Ex;
             }
+            finally
+            {
+                conect.Close();
+            }
         }
 
 
@@ -787,6 +791,10 @@ namespace Datos
             {
                 throw Ex;
             }
+            finally
+            {
+                conect.Close();
+            }
         }
 
         /// <summary>
@@ -856,6 +864,10 @@ namespace Datos
             {
                 throw Ex;
             }
+            finally
+            {
+                conect.Close();
+            }
         }
         public void Insertar_En_tablas(string Server,
                                                             string User,
@@ -915,6 +927,10 @@ namespace Datos
             catch (Exception Ex)
             {
                 throw Ex;
+            }
+            finally
+            {
+                conect.Close();
             }
         }
 

@@ -196,6 +196,8 @@ namespace Datos.Base
                         //sumatorias de control de linea por linea
                         subTotalDebe = subTotalDebe + Convert.ToDecimal(datosfila[3]);
                     }
+                    else
+                        continue;
                     switch (idLibro_)
                     {
                         case "3.1":
