@@ -7,7 +7,7 @@ using Npgsql;
 namespace Anexo6.Tests
 {
     /// <summary>
-    /// Bases de datos de prueba en el PostgreSQL local, cada una hecha con 001_Datos/sql/anexo6.sql.
+    /// Bases de datos de prueba en el PostgreSQL local, cada una hecha con Datos/sql/anexo6.sql.
     /// </summary>
     public static class BasesDePrueba
     {
