@@ -47,17 +47,17 @@ namespace Anexo6
             if (idLibro_ == "12.1" || idLibro_ == "13.1")
             {
                 cbxCatalogo.Enabled = false;
-                cbxCatalogo.Enabled = false;
-                cbxCatalogo.Enabled = false;
+                cbxOperaciones.Enabled = false;
+                cbxOportunidad.Enabled = false;
             }
 
             inicializarValores();
         }
-        #region Incia Valores
+        #region Inicia Valores
         public void inicializarValores()
         {   
             txtFecha.Text = string.Empty;
-            LlenarCobobox();
+            LlenarCombobox();
             dgv_Libro.DataSource = null;
             lblCantidadFilas.Text = "0";
             txtNombreArchivo.Text = string.Empty;
@@ -69,7 +69,7 @@ namespace Anexo6
             btnGenerar.Enabled = false;
             btnMostrartxt.Enabled = false;
             btnProcesar.Enabled = false;
-            btnVisor.Enabled = false; ;
+            btnVisor.Enabled = false;
             btn_GenerarExcel.Enabled = false;
             lblDescripcion.Text = string.Empty;
             lblObservacion.Text = string.Empty;
@@ -86,7 +86,7 @@ namespace Anexo6
             btnGenerar.Enabled = false;
             btnMostrartxt.Enabled = true;
             btnProcesar.Enabled = true;
-            btnVisor.Enabled = true; ;
+            btnVisor.Enabled = true;
             btn_GenerarExcel.Enabled = false;
             lblDescripcion.Text = string.Empty;
             lblObservacion.Text = string.Empty;
@@ -115,13 +115,13 @@ namespace Anexo6
             btnGenerar.Enabled = true;
             btnMostrartxt.Enabled = true;
             btnProcesar.Enabled = true;
-            btnVisor.Enabled = true; ;
+            btnVisor.Enabled = true;
             btn_GenerarExcel.Enabled = true;
             lblDescripcion.Text = string.Empty;
             lblObservacion.Text = string.Empty;
         }
 
-        public void LlenarCobobox()
+        public void LlenarCombobox()
         {
             cbxCatalogo.Items.Clear();
 
@@ -260,7 +260,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - 45); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -275,7 +274,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (42)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -290,7 +288,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (42)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -305,7 +302,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {                            
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (42)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -320,7 +316,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (38)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -335,7 +330,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (38)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -350,7 +344,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (38)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -365,7 +358,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (38)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -380,7 +372,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (41)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -395,7 +386,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (40)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -410,7 +400,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (41)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -425,7 +414,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (40)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -440,7 +428,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (42)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -455,7 +442,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (38)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -470,7 +456,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (44)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -485,7 +470,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (42)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -500,7 +484,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (31)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -515,7 +498,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (45)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -530,7 +512,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (34)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -545,7 +526,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (45)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -560,7 +540,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (45)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -575,7 +554,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (45)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -590,7 +568,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (31)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -605,7 +582,6 @@ namespace Anexo6
                     {
                         for (int fila = 0; fila < data_.Rows.Count; fila++)
                         {
-                            List<string> linea_cortada = new List<string>();
                             for (int i = 0; i < (data_.Columns.Count - (23)); i++)
                             {
                                 linea = linea + data_.Rows[fila][i].ToString().Replace(",", ".") + "|";
@@ -705,12 +681,11 @@ namespace Anexo6
             {
                 var fecha = string.Empty;
                 LibrosE li = new LibrosE();
-                LeerDataTxt _leerdata = new LeerDataTxt();
 
                 string value = dtmAnioDia.SelectedValue.ToString();
                 var ayomes = value.Split('-');
 
-                #region Validacuon
+                #region Validacion
                 if(Convert.ToString(cbxCatalogo.SelectedValue) != "0" && Convert.ToString(cbxOperaciones.SelectedValue) != "-1" && Convert.ToString(cbxOportunidad.SelectedValue) != "0")
                 {
                     var cod = cbxCatalogo.SelectedValue.ToString();
@@ -737,76 +712,76 @@ namespace Anexo6
                     switch (idLibro_)
                     {
                         case "3.1":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.2":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.3":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.4":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.5":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.6":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.7":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.8":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.9":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.11":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.12":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.13":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.14":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.15":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.16":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.16.1":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.16.2":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.17":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.18":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.19":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.21":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.24":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         case "3.25":
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                         default:
-                            li = new ConsultarLibrosN().consuiltarLibros(li);
+                            li = new ConsultarLibrosN().consultarLibros(li);
                             break;
                     }
 
@@ -834,7 +809,7 @@ namespace Anexo6
                         li.nroLibro = idLibro_;
 
                         fecha = li.dia + "/" + li.mes + "/" + li.periodo;
-                        li = new ConsultarLibrosN().consuiltarLibros(li);
+                        li = new ConsultarLibrosN().consultarLibros(li);
 
                         txtFecha.Text = fecha;
                         inicializarProcesar();

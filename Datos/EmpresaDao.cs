@@ -17,8 +17,7 @@ namespace Datos
 
             try {
                 DataTable dtEmpresa = new DataTable();
-                NpgsqlConnection conn = new NpgsqlConnection();
-                conn = new ConexionPostGress().AbreConexion(objdatosdb1.servidor, objdatosdb1.usuario, objdatosdb1.clave, objdatosdb1.puerto, objdatosdb1.db);
+                NpgsqlConnection conn = new ConexionPostGress().AbreConexion(objdatosdb1.servidor, objdatosdb1.usuario, objdatosdb1.clave, objdatosdb1.puerto, objdatosdb1.db);
 
                 NpgsqlCommand cmd = new NpgsqlCommand("obtener_Base_Datos", conn);
                 cmd.CommandType = CommandType.StoredProcedure;
@@ -51,8 +50,7 @@ namespace Datos
             try
             {
                 DataTable dtEmpresa = new DataTable();
-                NpgsqlConnection conn = new NpgsqlConnection();
-                conn = new ConexionPostGress().AbreConexion(objdatosdb1.servidor, objdatosdb1.usuario, objdatosdb1.clave, objdatosdb1.puerto, objdatosdb1.db);
+                NpgsqlConnection conn = new ConexionPostGress().AbreConexion(objdatosdb1.servidor, objdatosdb1.usuario, objdatosdb1.clave, objdatosdb1.puerto, objdatosdb1.db);
 
                 NpgsqlCommand cmd = new NpgsqlCommand("obtener_Datos_Empresa", conn);
                 cmd.CommandType = CommandType.StoredProcedure;
@@ -89,8 +87,7 @@ namespace Datos
             try
             {
                 DataTable dtEmpresa = new DataTable();
-                NpgsqlConnection conn = new NpgsqlConnection();
-                conn = new ConexionPostGress().AbreConexion(objdatosdb1.servidor, objdatosdb1.usuario, objdatosdb1.clave, objdatosdb1.puerto, objdatosdb1.db);
+                NpgsqlConnection conn = new ConexionPostGress().AbreConexion(objdatosdb1.servidor, objdatosdb1.usuario, objdatosdb1.clave, objdatosdb1.puerto, objdatosdb1.db);
 
                 NpgsqlCommand cmd = new NpgsqlCommand("obtener_Usuario", conn);
                 cmd.CommandType = CommandType.StoredProcedure;

@@ -25,16 +25,16 @@ namespace Datos
 
         public string ReadFile(string archivocnx)
         {
-            string m_BDGravada = string.Empty;
+            string contenido = string.Empty;
             try{
                 FileStream archivo = new FileStream(archivocnx, FileMode.Open, FileAccess.Read, FileShare.Read);
                 StreamReader readarchivo = new StreamReader(archivo);
-                m_BDGravada = readarchivo.ReadToEnd();
+                contenido = readarchivo.ReadToEnd();
                 archivo.Close();
             }catch(Exception ex){
                 new LogDatos().Error_Ex(ex, "LeerDataTxt/ReadFile");
             }
-            return m_BDGravada;
+            return contenido;
         }
 
         public void WriteFile(string archivocnx, string ruta)

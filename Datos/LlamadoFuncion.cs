@@ -28,9 +28,7 @@ namespace Datos
             bool re = true;
             try
             {
-                NpgsqlConnection conectar = new NpgsqlConnection();
-
-                conectar = new ConexionPostGress().AbreConexion(d.servidor, d.usuario, d.clave, d.puerto, d.db);
+                NpgsqlConnection conectar = new ConexionPostGress().AbreConexion(d.servidor, d.usuario, d.clave, d.puerto, d.db);
 
                 if (conectar != null)
                 {
@@ -73,9 +71,7 @@ namespace Datos
             try
             {
 
-                NpgsqlConnection conectar = new NpgsqlConnection();
-
-                conectar = new ConexionPostGress().AbreConexion(d.servidor, d.usuario, d.clave, d.puerto, d.db);
+                NpgsqlConnection conectar = new ConexionPostGress().AbreConexion(d.servidor, d.usuario, d.clave, d.puerto, d.db);
 
                 if (conectar != null)
                 {
@@ -126,9 +122,7 @@ namespace Datos
         {
 
             DataTable dt = new DataTable();
-            NpgsqlConnection conect = new NpgsqlConnection();
-
-            conect = new ConexionPostGress().AbreConexion(Server, User, Password, Port, Database);
+            NpgsqlConnection conect = new ConexionPostGress().AbreConexion(Server, User, Password, Port, Database);
 
             try
             {
@@ -399,9 +393,7 @@ namespace Datos
         public LibrosE DataLibro(LibrosE l)
         {
             DataTable dt = new DataTable();
-            NpgsqlConnection conect = new NpgsqlConnection();
-
-            conect = new ConexionPostGress().AbreConexion(l.servidor, l.user, l.clave, l.puerto, l.baseDatos);
+            NpgsqlConnection conect = new ConexionPostGress().AbreConexion(l.servidor, l.user, l.clave, l.puerto, l.baseDatos);
 
 
 
@@ -745,9 +737,7 @@ namespace Datos
         {
 
             DataTable dt = new DataTable();
-            NpgsqlConnection conect = new NpgsqlConnection();
-
-            conect = new ConexionPostGress().AbreConexion(Server, User, Password, Port, Database);
+            NpgsqlConnection conect = new ConexionPostGress().AbreConexion(Server, User, Password, Port, Database);
 
             try
             {
@@ -818,9 +808,7 @@ namespace Datos
         {
 
             DataTable dt = new DataTable();
-            NpgsqlConnection conect = new NpgsqlConnection();
-
-            conect = new ConexionPostGress().AbreConexion(Server, User, Password, Port, Database);
+            NpgsqlConnection conect = new ConexionPostGress().AbreConexion(Server, User, Password, Port, Database);
 
             try
             {
@@ -879,9 +867,7 @@ namespace Datos
         {
 
             DataTable dt = new DataTable();
-            NpgsqlConnection conect = new NpgsqlConnection();
-
-            conect = new ConexionPostGress().AbreConexion(Server, User, Password, Port, Database);
+            NpgsqlConnection conect = new ConexionPostGress().AbreConexion(Server, User, Password, Port, Database);
 
             try
             {

@@ -87,10 +87,10 @@ namespace Datos.Base
                         strTxtLibro = strTxtLibro + "032500" + oportunidad + operacion + conData + "11.txt";
                         break;
                     case "12.1":
-                        strTxtLibro = strTxtLibro = "LE" + ruc + periodo.Substring(0, 6) + "00120100001" + conData + "11.txt";
+                        strTxtLibro = "LE" + ruc + periodo.Substring(0, 6) + "00120100001" + conData + "11.txt";
                         break;
                     case "13.1":
-                        strTxtLibro = strTxtLibro = "LE" + ruc + periodo.Substring(0, 6) + "00130100001" + conData + "11.txt";
+                        strTxtLibro = "LE" + ruc + periodo.Substring(0, 6) + "00130100001" + conData + "11.txt";
                         break;
                     default:
                         strTxtLibro = "";

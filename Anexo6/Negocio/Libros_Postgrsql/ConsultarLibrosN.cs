@@ -8,7 +8,7 @@ namespace Negocio.Libros_Postgrsql
         /// <summary>
         /// Entrega la consulta del libro a la capa de datos y retorna el libro con sus filas.
         /// </summary>
-        public LibrosE consuiltarLibros(LibrosE l)
+        public LibrosE consultarLibros(LibrosE l)
         {
             return new LlamadoFuncion().DataLibro(l);
         }
