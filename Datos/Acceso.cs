@@ -125,13 +125,14 @@ namespace Datos
         public bool AbrirConexion(string pUsuario, string pClave)
         {
             cUsuario = pUsuario; cClave = pClave;
+            if (cConexion != null) cConexion.Close();
             cConexion = CrearConexion(CadenaConexion);
             cConexion.Open(); return true;
         }
 
         public void CerrarConexion()
         {
-            if (Conexion.State != ConnectionState.Closed)
+            if (cConexion != null && cConexion.State != ConnectionState.Closed)
             { cConexion.Close(); }
         }
 

@@ -13,8 +13,8 @@ namespace Datos
         public NpgsqlConnection AbreConexion(string Server, string User, string Password, string Port, string Database)
         {
             NpgsqlConnection conn = new NpgsqlConnection();
-            string connstring = "User ID=" + User + "; Password=" + Password + "; Host=" + Server +
-            "; Port=" + Port + "; Database=" + Database.ToLower() + "; commandtimeout=900";
+            string connstring = new NpgsqlConnectionStringBuilder { Username = User, Password = Password, Host = Server,
+            Port = Convert.ToInt32(Port), Database = Database.ToLower(), CommandTimeout = 900 }.ConnectionString;
 
             try
             {

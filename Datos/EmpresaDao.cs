@@ -14,10 +14,11 @@ namespace Datos
         public List<clsEmpresa> ObtenerEmpresas(clsDatosDB objdatosdb1)
         {
             List<clsEmpresa> oEmpresa = new List<clsEmpresa>();
+            NpgsqlConnection conn = null;
 
             try {
                 DataTable dtEmpresa = new DataTable();
-                NpgsqlConnection conn = new ConexionPostGress().AbreConexion(objdatosdb1.servidor, objdatosdb1.usuario, objdatosdb1.clave, objdatosdb1.puerto, objdatosdb1.db);
+                conn = new ConexionPostGress().AbreConexion(objdatosdb1.servidor, objdatosdb1.usuario, objdatosdb1.clave, objdatosdb1.puerto, objdatosdb1.db);
 
                 NpgsqlCommand cmd = new NpgsqlCommand("obtener_Base_Datos", conn);
                 cmd.CommandType = CommandType.StoredProcedure;
@@ -39,6 +40,8 @@ namespace Datos
                 }
             }catch(Exception ex){
                 new LogDatos().Error_Ex(ex, "EmpresaDao-ObtenerEmpresas");
+            }finally{
+                if (conn != null) conn.Close();
             }
         return oEmpresa;
         }
@@ -46,11 +49,12 @@ namespace Datos
         public List<clsEmpresa> ObtenerDatoEmpresa(clsDatosDB objdatosdb1)
         {
             List<clsEmpresa> oEmpresa = new List<clsEmpresa>();
+            NpgsqlConnection conn = null;
 
             try
             {
                 DataTable dtEmpresa = new DataTable();
-                NpgsqlConnection conn = new ConexionPostGress().AbreConexion(objdatosdb1.servidor, objdatosdb1.usuario, objdatosdb1.clave, objdatosdb1.puerto, objdatosdb1.db);
+                conn = new ConexionPostGress().AbreConexion(objdatosdb1.servidor, objdatosdb1.usuario, objdatosdb1.clave, objdatosdb1.puerto, objdatosdb1.db);
 
                 NpgsqlCommand cmd = new NpgsqlCommand("obtener_Datos_Empresa", conn);
                 cmd.CommandType = CommandType.StoredProcedure;
@@ -77,17 +81,22 @@ namespace Datos
             {
                 new LogDatos().Error_Ex(ex, "EmpresaDao-ObtenerEmpresa");
             }
+            finally
+            {
+                if (conn != null) conn.Close();
+            }
             return oEmpresa;
         }
 
         public bool ConsultarUsuario(clsDatosDB objdatosdb1, string usuario, string clave)
         {
             bool respuesta = false;
+            NpgsqlConnection conn = null;
 
             try
             {
                 DataTable dtEmpresa = new DataTable();
-                NpgsqlConnection conn = new ConexionPostGress().AbreConexion(objdatosdb1.servidor, objdatosdb1.usuario, objdatosdb1.clave, objdatosdb1.puerto, objdatosdb1.db);
+                conn = new ConexionPostGress().AbreConexion(objdatosdb1.servidor, objdatosdb1.usuario, objdatosdb1.clave, objdatosdb1.puerto, objdatosdb1.db);
 
                 NpgsqlCommand cmd = new NpgsqlCommand("obtener_Usuario", conn);
                 cmd.CommandType = CommandType.StoredProcedure;
@@ -104,6 +113,10 @@ namespace Datos
             catch (Exception ex)
             {
                 new LogDatos().Error_Ex(ex, "EmpresaDao-ObtenerEmpresa");
+            }
+            finally
+            {
+                if (conn != null) conn.Close();
             }
             return respuesta;
         }

@@ -9,12 +9,13 @@ namespace Datos
         {
             string[] res = null;
             try{
-                FileStream archivo = new FileStream(archivocnx, FileMode.Open, FileAccess.Read, FileShare.Read);
-                StreamReader readarchivo = new StreamReader(archivo);
-                string linea = readarchivo.ReadLine();
-                if (!string.IsNullOrEmpty(linea))
+                using (FileStream archivo = new FileStream(archivocnx, FileMode.Open, FileAccess.Read, FileShare.Read))
+                {
+                    StreamReader readarchivo = new StreamReader(archivo);
+                    string linea = readarchivo.ReadLine();
+                    if (!string.IsNullOrEmpty(linea))
                         res = linea.Split('|');
-                    archivo.Close();
+                }
             }catch(Exception ex){
                 new LogDatos().Error_Ex(ex, "LeerDataTxt/ReadFileJL");
             }
@@ -27,10 +28,11 @@ namespace Datos
         {
             string contenido = string.Empty;
             try{
-                FileStream archivo = new FileStream(archivocnx, FileMode.Open, FileAccess.Read, FileShare.Read);
-                StreamReader readarchivo = new StreamReader(archivo);
-                contenido = readarchivo.ReadToEnd();
-                archivo.Close();
+                using (FileStream archivo = new FileStream(archivocnx, FileMode.Open, FileAccess.Read, FileShare.Read))
+                {
+                    StreamReader readarchivo = new StreamReader(archivo);
+                    contenido = readarchivo.ReadToEnd();
+                }
             }catch(Exception ex){
                 new LogDatos().Error_Ex(ex, "LeerDataTxt/ReadFile");
             }
@@ -40,9 +42,8 @@ namespace Datos
         public void WriteFile(string archivocnx, string ruta)
         {
             try{
-                StreamWriter archivo = new StreamWriter(ruta);
-                archivo.WriteLine(archivocnx);
-                archivo.Close();
+                using (StreamWriter archivo = new StreamWriter(ruta))
+                    archivo.WriteLine(archivocnx);
             }catch(Exception ex){
                 new LogDatos().Error_Ex(ex, "LeerDataTxt-WriteFile");
             } finally{

@@ -68,10 +68,11 @@ namespace Datos
         public bool EjecutarFuncion(clsDatosDB d, string funcion)
         {
             bool re = true;
+            NpgsqlConnection conectar = null;
             try
             {
 
-                NpgsqlConnection conectar = new ConexionPostGress().AbreConexion(d.servidor, d.usuario, d.clave, d.puerto, d.db);
+                conectar = new ConexionPostGress().AbreConexion(d.servidor, d.usuario, d.clave, d.puerto, d.db);
 
                 if (conectar != null)
                 {
@@ -88,6 +89,10 @@ namespace Datos
             catch (Exception ex)
             {
                 re = false;
+            }
+            finally
+            {
+                if (conectar != null) conectar.Close();
             }
 
             return re;
@@ -699,14 +704,15 @@ namespace Datos
                     Comando.ExecuteNonQuery();
                 }
 
-
-                conect.Close();
-
             }
             catch (Exception ex)
             {
                 LogDatos l1 = new LogDatos();
                 l1.Error_Ex(ex, "LlamadoFuncion/DataLibro");
+            }
+            finally
+            {
+                conect.Close();
             }
 
             l.libro = dt;

@@ -7,13 +7,13 @@ using Npgsql;
 namespace Anexo6.Tests
 {
     /// <summary>
-    /// Bases de datos de prueba en el PostgreSQL local, cada una hecha con Datos/sql/anexo6.sql.
+    /// Bases de datos de prueba en el PostgreSQL local, cada una hecha con Datos/sql/anexo6.sql (o vacía).
     /// </summary>
     public static class BasesDePrueba
     {
         static readonly Dictionary<string, clsDatosDB> creadas = new Dictionary<string, clsDatosDB>();
 
-        public static clsDatosDB Crear(string nombre)
+        public static clsDatosDB Crear(string nombre, bool conEsquema = true)
         {
             lock (creadas)
             {
@@ -22,8 +22,8 @@ namespace Anexo6.Tests
 
                 var datos = new clsDatosDB { servidor = "127.0.0.1", usuario = "anexo6", clave = "anexo6", puerto = "5432", db = nombre };
                 Ejecutar(datos, "postgres", "DROP DATABASE IF EXISTS " + nombre, "CREATE DATABASE " + nombre);
-                string esquema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "anexo6.sql"));
-                Ejecutar(datos, nombre, esquema);
+                if (conEsquema)
+                    Ejecutar(datos, nombre, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "anexo6.sql")));
                 creadas[nombre] = datos;
                 return datos;
             }

@@ -58,6 +58,21 @@ namespace Anexo6.Tests
 
             Assert.InRange(BasesDePrueba.Conexiones(datos), 0, antes + 1);
         }
+
+        [Fact]
+        public void BaseSinEsquema_NadaYDevuelveLaConexion()
+        {
+            clsDatosDB vacia = BasesDePrueba.Crear("prueba_sin_esquema", false);
+            long antes = BasesDePrueba.Conexiones(vacia);
+            for (int i = 0; i < 2; i++)
+            {
+                Assert.False(new EmpresaDao().ConsultarUsuario(vacia, "contador", "secreto"));
+                Assert.Empty(new EmpresaDao().ObtenerEmpresas(vacia));
+                Assert.Empty(new EmpresaDao().ObtenerDatoEmpresa(vacia));
+            }
+
+            Assert.InRange(BasesDePrueba.Conexiones(vacia), 0, antes + 1);
+        }
     }
 
     public class LlamadoFuncionTests
@@ -142,9 +157,27 @@ namespace Anexo6.Tests
         }
 
         [Fact]
+        public void ErroresDeConsulta_DevuelvenLaConexion()
+        {
+            clsDatosDB vacia = BasesDePrueba.Crear("prueba_sin_esquema", false);
+            LibrosE pedido = Pedido("3.1", "01");
+            pedido.baseDatos = vacia.db;
+            long antes = BasesDePrueba.Conexiones(vacia);
+            for (int i = 0; i < 2; i++)
+            {
+                Assert.False(new LlamadoFuncion().EjecutarFuncion(vacia, "SELECT no_existe()"));
+                Assert.Equal(0, new LlamadoFuncion().DataLibro(pedido).libro.Rows.Count);
+            }
+
+            Assert.InRange(BasesDePrueba.Conexiones(vacia), 0, antes + 1);
+        }
+
+        [Fact]
         public void ClaveErrada_ElErrorDelServidorLlegaAlLlamador()
         {
             var error = Assert.Throws<PostgresException>(() => new LlamadoFuncion().Listar_LibroExisteValidacion(datos.servidor, datos.usuario, "otra", datos.puerto, datos.db, "3.1", "202103"));
+            Assert.Equal("28P01", error.SqlState);
+            error = Assert.Throws<PostgresException>(() => new LlamadoFuncion().Listar_LibroExisteValidacion(datos.servidor, datos.usuario, "otra;clave", datos.puerto, datos.db, "3.1", "202103"));
             Assert.Equal("28P01", error.SqlState);
         }
 

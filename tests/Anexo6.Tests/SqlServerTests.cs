@@ -90,6 +90,7 @@ namespace Anexo6.Tests
             libre.Stop();
 
             Assert.False(Conexion.IniciarSesion("127.0.0.1", servidor.Datos.db, servidor.Datos.usuario, "otra", servidor.Puerto));
+            Conexion.FinalizarSesion();
             Assert.False(Conexion.IniciarSesion("127.0.0.1", servidor.Datos.db, servidor.Datos.usuario, servidor.Datos.clave, puertoLibre));
             Assert.Throws<SqlException>(() => new SQLServer("127.0.0.1", servidor.Datos.db, servidor.Datos.usuario, "otra", servidor.Puerto).Ejecutar_SQL("SELECT 1"));
         }
