@@ -81,7 +81,7 @@ namespace Anexo6
                 return;
             frmLibrosData libros = new frmLibrosData(lstLibros.SelectedItem.ToString(), lblRuc.Text, empresa_, empresadb, this);
             if (pnlContenedor.Controls.Count > 0)
-                pnlContenedor.Controls.RemoveAt(0);
+                pnlContenedor.Controls[0].Dispose();
             libros.TopLevel = false;
             libros.Dock = System.Windows.Forms.DockStyle.Top;
             pnlContenedor.Controls.Add(libros);

@@ -619,13 +619,14 @@ namespace Anexo6
             if (!Directory.Exists(dir_mes))
                 Directory.CreateDirectory(dir_mes);
 
+            Excel.Application excel = null;
             try
             {
                 if (data_ == null || data_.Columns.Count == 0)
                     throw new Exception("No existe informacion del Libro.");
 
                 // Load Excel application
-                Excel.Application excel = new Excel.Application();
+                excel = new Excel.Application();
 
                 // Create empty workbook
                 excel.Workbooks.Add();
@@ -671,7 +672,8 @@ namespace Anexo6
             }
             catch (Exception ex)
             {
-                throw new Exception("ExportToExcel: \n" + ex.Message);
+                if (excel != null) excel.Quit();
+                MessageBox.Show("ExportToExcel: \n" + ex.Message);
             }
         }
 
@@ -858,7 +860,7 @@ namespace Anexo6
                 DataTable dt = new DataTable();
                 DirectoryInfo d = new DirectoryInfo(Ruta);
 
-                if (d.GetFiles().Length <= 0){
+                if (!d.Exists || d.GetFiles().Length <= 0){
                     MessageBox.Show("No existen libros generados para el periodo seleccionado.");
                     return;
                 }

@@ -435,8 +435,7 @@ namespace Anexo6.Aplicacion
                                         "\ncobrar del cliente.";
                             break;
                         case 9:
-                            resultado = "Monto de cada cuenta por " +
-                                        "\ncobrar del cliente.";
+                            resultado = "Indica el estado de la operación.";
                             break;
                         default:
                             resultado = "";
@@ -1042,8 +1041,8 @@ namespace Anexo6.Aplicacion
                         case 11:
                             resultado = "1.Obligatorio.\n" +
                                         "2.El dato de este campo es producto " +
-                                        "\nde multiplicar el dato del campo '8' " +
-                                        "\npor el dato del campo '9'";
+                                        "\nde multiplicar el dato del campo '9' " +
+                                        "\npor el dato del campo '10'";
                             break;
                         case 12:
                             resultado = "1. Obligatorio.\n" +
@@ -1817,15 +1816,15 @@ namespace Anexo6.Aplicacion
                             break;
                         case 2:
                             resultado = "1. Obligatorio.\n " +
-                                        "2.Si el campo 9 es igual a '1', " +
+                                        "2.Si el campo 8 es igual a '1', " +
                                         "consignar el Código Único de la " +
                                         "Operación(CUO)  de la operación que se está informando." +
-                                        "\n3.Si el campo 9 es igual a '8', consignar el " +
+                                        "\n3.Si el campo 8 es igual a '8', consignar el " +
                                         "Código Único de la Operación(CUO)  " +
                                         "que corresponda al periodo en que se omitió la anotación \n" +
                                         "Para modificaciones posteriores " +
                                         "se hará referencia a este Código Único de la Operación(CUO).\n" +
-                                        "4.Si el campo 9 es igual a '9', consignar el " +
+                                        "4.Si el campo 8 es igual a '9', consignar el " +
                                         "Código Único de la " +
                                         "Operación(CUO) de la operación original que se modifica.";
                             break;
@@ -1951,10 +1950,10 @@ namespace Anexo6.Aplicacion
                             break;
                         case 2:
                             resultado = "1. Obligatorio.\n " +
-                                        "2.Si el campo 9 es igual a '1', " +
+                                        "2.Si el campo 12 es igual a '1', " +
                                         "\nconsignar el Código Único de la " +
                                         "\nOperación(CUO)  de la operación " +
-                                        "\nque se está informando.\n3.Si el campo 9 es igual a '8', " +
+                                        "\nque se está informando.\n3.Si el campo 12 es igual a '8', " +
                                         "\nconsignar el Código Único de la " +
                                         "\nOperación(CUO)  que corresponda " +
                                         "\nal periodo en que se omitió la " +
@@ -1962,7 +1961,7 @@ namespace Anexo6.Aplicacion
                                         "\nPara modificaciones posteriores " +
                                         "\nse hará referencia a este Código " +
                                         "\nÚnico de la Operación(CUO).\n" +
-                                        "4.Si el campo 9 es igual a '9', " +
+                                        "4.Si el campo 12 es igual a '9', " +
                                         "\nconsignar el Código Único de la " +
                                         "\nOperación(CUO) de la operación " +
                                         "\noriginal que se modifica.";
@@ -2765,7 +2764,7 @@ namespace Anexo6.Aplicacion
                             resultado = "Salidas de las unidades físicas.";
                             break;
                         case 19:
-                            resultado = "Código del catálogo utilizado.";
+                            resultado = "Indica el estado de la operación.";
                             break;
                         default:
                             resultado = "";
@@ -2975,12 +2974,12 @@ namespace Anexo6.Aplicacion
                         "\ncampo 5.";
                             break;
                         case 8:
+                            resultado = "Código del catálogo utilizado.";
+                            break;
+                        case 9:
                             resultado = "Código de la existencia " +
                                         "\ncorrespondiente al catálogo " +
                                         "\nseñalado en el campo 8.";
-                            break;
-                        case 9:
-                            resultado = "Código del catálogo utilizado.";
                             break;
                         case 10:
                             resultado = "Fecha de emisión del documento " +
@@ -3047,7 +3046,7 @@ namespace Anexo6.Aplicacion
                             resultado = "Costo total del saldo final.";
                             break;
                         case 27:
-                            resultado = "Código del catálogo utilizado.";
+                            resultado = "Indica el estado de la operación.";
                             break;
                         default:
                             resultado = "";
@@ -3069,18 +3068,18 @@ namespace Anexo6.Aplicacion
                                         "\n es diferente a '1'";
                             break;
                         case 2:
-                            resultado = "1.Obligatorio. \n2.Si el campo 19 es igual a '1', " +
+                            resultado = "1.Obligatorio. \n2.Si el campo 27 es igual a '1', " +
                                         "\nconsignar el Código Único de la " +
                                         "\nOperación(CUO) de la operación " +
                                         "\nque se está informando " +
-                                        "\n3.Si el campo 19 es igual a '8', " +
+                                        "\n3.Si el campo 27 es igual a '8', " +
                                         "\nconsignar el Código Único de la Operación" +
                                         "\n(CUO) que corresponda al periodo " +
                                         "\nen que se omitió la anotación. " +
                                         "\nPara modificaciones posteriores se " +
                                         "\nhará referencia a este Código Único de " +
                                         "\nla Operación(CUO).\n" +
-                                        "4.Si el campo 19 es igual a '9', " +
+                                        "4.Si el campo 27 es igual a '9', " +
                                         "\nconsignar el Código Único de la Operación" +
                                         "\n(CUO) de la operación original que se " +
                                         "\nmodifica.\n";
@@ -3201,7 +3200,7 @@ namespace Anexo6.Aplicacion
                                         "2.Positivo o '0.00'";
                             break;
                         case 26:
-                            resultado = "1.Obligatorio.\n2.Producto del campo 23 y del " +
+                            resultado = "1.Obligatorio.\n2.Producto del campo 24 y del " +
                                         "\ncampo 25.\n3.Excepcionalmente puede ser negativo.";
                             break;
                         case 27:

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Anexo6.Aplicacion;
 using Datos.Entidad;
 using Xunit;
 using static Anexo6.Tests.Formularios;
@@ -104,6 +105,9 @@ namespace Anexo6.Tests
             Assert.Equal("Ruc: 20123456789", Control<Label>(principal, "lblRuc").Text);
             Assert.Equal("3.1", libros.idLibro_);
             Assert.True(libros.Visible);
+            Control<ListBox>(principal, "lstLibros").SelectedIndex = 1;
+            Assert.True(libros.IsDisposed);
+            Assert.Equal("3.2", ((frmLibrosData)principal.pnlContenedor.Controls[0]).idLibro_);
         }
 
         [Fact]
@@ -169,11 +173,11 @@ namespace Anexo6.Tests
         {
             frmLibrosData libros = AbrirLibro("3.1");
             Procesar(libros, "01");
-            Directory.CreateDirectory(Path.Combine(trabajo, "2021", "Marzo"));
-
             var mensajes = Responder(DialogResult.OK, () => Llamar(libros, "btnVisor_Click"));
+            Directory.CreateDirectory(Path.Combine(trabajo, "2021", "Marzo"));
+            mensajes.AddRange(Responder(DialogResult.OK, () => Llamar(libros, "btnVisor_Click")));
 
-            Assert.Equal(new[] { "No existen libros generados para el periodo seleccionado." }, mensajes);
+            Assert.Equal(new[] { "No existen libros generados para el periodo seleccionado.", "No existen libros generados para el periodo seleccionado." }, mensajes);
         }
 
         [Fact]
@@ -197,10 +201,9 @@ namespace Anexo6.Tests
             Procesar(libros, "01");
             libros.data_ = new System.Data.DataTable();
 
-            Exception error = null;
-            Responder(DialogResult.OK, () => error = Record.Exception(() => Llamar(libros, "btn_GenerarExcel_Click")));
+            var mensajes = Responder(DialogResult.OK, () => Llamar(libros, "btn_GenerarExcel_Click"));
 
-            Assert.Contains("No existe informacion del Libro.", error.InnerException.Message);
+            Assert.Equal("ExportToExcel: \nNo existe informacion del Libro.", mensajes.Last());
         }
 
         [Fact]
@@ -213,6 +216,23 @@ namespace Anexo6.Tests
 
             Assert.Equal("Saldo del Rubro Contable.", Control<Label>(libros, "lblDescripcion").Text);
             Assert.Equal("1. Obligatorio.", Control<Label>(libros, "lblObservacion").Text);
+        }
+
+        [Fact]
+        public void Descripciones_CampoDeEstadoYCalculos()
+        {
+            var descripciones = new DescripcionesLibros();
+
+            Assert.Equal("Indica el estado de la operación.", descripciones.Descripcion("3.3", 9));
+            Assert.Equal("Indica el estado de la operación.", descripciones.Descripcion("12.1", 19));
+            Assert.Equal("Indica el estado de la operación.", descripciones.Descripcion("13.1", 27));
+            Assert.Equal("Código del catálogo utilizado.", descripciones.Descripcion("13.1", 8));
+            Assert.Contains("campo 8.", descripciones.Descripcion("13.1", 9));
+            Assert.Contains("Si el campo 8 es igual a '1'", descripciones.Observacion("3.14", 2));
+            Assert.Contains("Si el campo 12 es igual a '1'", descripciones.Observacion("3.15", 2));
+            Assert.Contains("Si el campo 27 es igual a '1'", descripciones.Observacion("13.1", 2));
+            Assert.Contains("campo '9' \npor el dato del campo '10'", descripciones.Observacion("3.7", 11));
+            Assert.Contains("Producto del campo 24 y del \ncampo 25.", descripciones.Observacion("13.1", 26));
         }
 
         [Fact]
